@@ -102,6 +102,10 @@ public class GameControllerWorlds : MonoBehaviour {
 
         Variables.worldsOn = true;
 
+        // The current world's total is recomputed and saved before it is shown, and before
+        // UnlockNextWorld unlocks by it.
+        SumStarsInWorld();
+
         // The denominators are fixed strings; changing how many stars a world can hold means
         // editing them here as well.
         starsInWorlds.worldOneStars.text = GeneralSettings.starsInWorld[0] + "/45";
