@@ -18,7 +18,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> sceneObjects = new List<GameObject>();
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static int frame;
-        private static double time;
+        private static double time => frame * (double)secondsPerFrame;
 
         /// <summary>
         /// What Unity does before the first frame: Awake on every component of an active object,
@@ -40,7 +40,6 @@ namespace UnityEngine
             for (int frames = (int)System.Math.Round(seconds / secondsPerFrame); frames > 0; frames--)
             {
                 frame++;
-                time = frame * (double)secondsPerFrame;
                 foreach (Coroutine coroutine in coroutines.ToArray())
                 {
                     // Unity stops a script's coroutines when its object is destroyed or deactivated.
@@ -73,7 +72,6 @@ namespace UnityEngine
                 gameObject.Destroy();
             coroutines.Clear();
             frame = 0;
-            time = 0;
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
