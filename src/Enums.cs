@@ -15,6 +15,15 @@ namespace Enums
         LEVEL_4_TA,
         LEVEL_5,
         LEVEL_5_TA,
+        LEVEL_6,
+        LEVEL_6_TA,
+        LEVEL_7,
+        LEVEL_7_TA,
+        LEVEL_8,
+        LEVEL_8_TA,
+        LEVEL_9,
+        LEVEL_9_TA,
+        LEVEL_10,
         LEVEL_10_TA
     }
 

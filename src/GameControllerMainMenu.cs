@@ -220,8 +220,7 @@ public class GameControllerMainMenu : MonoBehaviour
     }
 
     /// <summary>
-    /// Refreshes only the hint text, without unlocking or saving anything. With two stars it uses
-    /// the '3' to '1' replacement instead of the singular string used in UnlockNextLevel.
+    /// Refreshes only the hint text, without unlocking or saving anything.
     /// </summary>
     public void SetUnlockNextLevelText()
     {
@@ -237,7 +236,7 @@ public class GameControllerMainMenu : MonoBehaviour
             }
             else if (GeneralSettings.starsWonInLevel[i - 1] == 2 && (Variables.isLevelUnlocked[i] == 0))
             {
-                unlockNextLevelText[i - 1].text = LanguageManager.unlockNextLevel.Replace('3', '1');
+                unlockNextLevelText[i - 1].text = LanguageManager.unlockNextLevelSingular;
             }
             else if (GeneralSettings.starsWonInLevel[i - 1] >= 3 && (Variables.isLevelUnlocked[i] == 0))
             {

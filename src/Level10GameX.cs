@@ -7,9 +7,8 @@ using UnityEngine;
 /// </summary>
 public class Level10GameX : LevelXGameXBaseClass {
     protected override void Start() {
-        // level and levelTA are assigned separately here, and their names differ: LEVEL_5_TA
-        // against LEVEL_10_TA.
-        level = Enums.WorldLevels.LEVEL_5_TA;
+        // This level's normal and time-attack ids.
+        level = Enums.WorldLevels.LEVEL_10;
         levelTA = Enums.WorldLevels.LEVEL_10_TA;
 
         // Slot i must match the scene's hiddenObjectsInThisGame order; this level fills 42 slots,

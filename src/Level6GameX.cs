@@ -17,8 +17,8 @@ public class Level6GameX : LevelXGameXBaseClass
 		{
 			// The shared logic uses these two values as this scene's normal and time-attack
 			// identifiers. Whatever is stored here is what the base class acts on.
-			level = Enums.WorldLevels.LEVEL_1;
-			levelTA = Enums.WorldLevels.LEVEL_2;
+			level = Enums.WorldLevels.LEVEL_6;
+			levelTA = Enums.WorldLevels.LEVEL_6_TA;
 
 			
 			// The word reaches the correct object only through matching indices. Reordering

@@ -17,8 +17,8 @@ public class Level7GameX : LevelXGameXBaseClass
 		{
 			// These set the normal and time-attack identifiers that the shared logic will use for
 			// this scene.
-			level = Enums.WorldLevels.LEVEL_2_TA;
-			levelTA = Enums.WorldLevels.LEVEL_3;
+			level = Enums.WorldLevels.LEVEL_7;
+			levelTA = Enums.WorldLevels.LEVEL_7_TA;
 
 			
 			// Each word is bound to its slot purely by index, so the scene's

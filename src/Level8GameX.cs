@@ -17,8 +17,8 @@ public class Level8GameX : LevelXGameXBaseClass
 		{
 			// These set the normal and time-attack identifiers that the base class uses for this
 			// scene.
-			level = Enums.WorldLevels.LEVEL_3_TA;
-			levelTA = Enums.WorldLevels.LEVEL_4;
+			level = Enums.WorldLevels.LEVEL_8;
+			levelTA = Enums.WorldLevels.LEVEL_8_TA;
 
 			// Words are matched to objects only by position in hiddenObjectsInThisGame. The scene
 			// order must follow this list, or the names shown will point at the wrong objects. A

@@ -9,9 +9,9 @@ public class Level9GameX : LevelXGameXBaseClass
 	{
 		// The value is set before base.Start so that the shared logic starts this scene with the
 		// right level.
-		this.level = Enums.WorldLevels.LEVEL_4_TA;
-		// levelTA holds the level that follows this one; it is also assigned before base.Start.
-		this.levelTA = Enums.WorldLevels.LEVEL_5;
+		this.level = Enums.WorldLevels.LEVEL_9;
+		// levelTA holds this level's time-attack id; it is also assigned before base.Start.
+		this.levelTA = Enums.WorldLevels.LEVEL_9_TA;
 		// Each index is tied to the position of that object in hiddenObjectsInThisGame, so
 		// reordering the array changes which word each object shows. The array must hold at least
 		// forty-one entries (0 to 40), or these lines throw IndexOutOfRangeException. Each entry
